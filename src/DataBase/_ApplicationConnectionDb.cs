@@ -63,7 +63,7 @@ namespace DataBase
                 .UseMySql(
                     "server=db.example;port=3306;user=db_user;password=YOUR_PASSWORD;" +
                     "database=app_db;AllowZeroDateTime=True;ConvertZeroDateTime=True",
-                    new MySqlServerVersion(new Version(7,0,0))
+                    new MySqlServerVersion(new Version(8,0,0))
                 )
                 .UseLoggerFactory(LoggerFactory.Create(b => b.AddFilter(level => level >= LogLevel.Warning)))
                 .EnableSensitiveDataLogging()
