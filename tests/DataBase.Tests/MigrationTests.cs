@@ -1,6 +1,7 @@
 using System.Linq;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Xunit;
 
@@ -8,24 +9,25 @@ namespace DataBase.Tests;
 
 public class MigrationTests
 {
-    const string V10 = "20240814221105_Initial-V10";
-
     [Fact]
-    public void EmptyDatabaseMigratesToV10AndBackToNothing()
+    public void EmptyDatabaseMigratesToTheLastModelAndBackToNothing()
     {
         using var db = TestDatabase.Empty("test_migrations");
-        var migrator = db.GetService<IMigrator>();
+        var migrations = db.GetService<IMigrationsAssembly>();
 
-        migrator.Migrate(V10);
+        db.Database.Migrate();
 
-        var migrations = db.GetService<IMigrationsAssembly>().Migrations.Keys;
-        Assert.Equal(migrations.TakeWhile(id => id != V10).Append(V10), db.Database.GetAppliedMigrations());
-        var v10Tables = db.GetService<IMigrationsAssembly>()
-            .CreateMigration(db.GetService<IMigrationsAssembly>().Migrations[V10], db.Database.ProviderName!)
-            .TargetModel!.GetEntityTypes().Select(e => e.GetTableName()!);
-        Assert.Equal(v10Tables.Append("__EFMigrationsHistory").Order(), TestDatabase.Tables(db).Order());
+        Assert.Equal(migrations.Migrations.Keys, db.Database.GetAppliedMigrations());
+        var last = migrations.CreateMigration(migrations.Migrations.Values.Last(), db.Database.ProviderName!);
+        var model = db.GetService<IModelRuntimeInitializer>().Initialize(last.TargetModel!).GetRelationalModel();
+        var expected = model.Tables.SelectMany(t => t.Columns.Select(c => $"{t.Name}.{c.Name} {c.StoreType} {(c.IsNullable ? "null" : "not null")}"));
+        var actual = db.Database.SqlQueryRaw<string>(
+            "SELECT CONCAT(TABLE_NAME, '.', COLUMN_NAME, ' ', REPLACE(COLUMN_TYPE, 'int(11)', 'int'), ' ', " +
+            "IF(IS_NULLABLE = 'YES', 'null', 'not null')) AS Value FROM information_schema.COLUMNS " +
+            "WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME <> '__EFMigrationsHistory'").ToList();
+        Assert.Equal(expected.Order(), actual.Order());
 
-        migrator.Migrate("0");
+        db.GetService<IMigrator>().Migrate("0");
 
         Assert.Equal(new[] { "__EFMigrationsHistory" }, TestDatabase.Tables(db));
     }
