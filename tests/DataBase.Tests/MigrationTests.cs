@@ -31,4 +31,15 @@ public class MigrationTests
 
         Assert.Equal(new[] { "__EFMigrationsHistory" }, TestDatabase.Tables(db));
     }
+
+    [Fact]
+    public void ModelSnapshotHoldsTheContextsModel()
+    {
+        using var db = new _ApplicationConnectionDb();
+        var snapshot = db.GetService<IMigrationsAssembly>().ModelSnapshot!.Model;
+
+        Assert.False(db.GetService<IMigrationsModelDiffer>().HasDifferences(
+            db.GetService<IModelRuntimeInitializer>().Initialize(snapshot).GetRelationalModel(),
+            db.GetService<IDesignTimeModel>().Model.GetRelationalModel()));
+    }
 }
