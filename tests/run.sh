@@ -8,12 +8,12 @@ if ! command -v mariadbd >/dev/null; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y mariadb-server
 fi
-if ! mariadb-admin ping --silent 2>/dev/null; then
+if ! mariadb-admin ping --silent >/dev/null 2>&1; then
     mkdir -p /run/mysqld
     chown mysql:mysql /run/mysqld
     mariadbd --user=mysql >/tmp/mariadbd.log 2>&1 &
     for _ in $(seq 60); do
-        mariadb-admin ping --silent 2>/dev/null && break
+        mariadb-admin ping --silent >/dev/null 2>&1 && break
         sleep 1
     done
 fi
