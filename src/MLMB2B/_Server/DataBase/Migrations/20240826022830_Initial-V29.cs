@@ -41,20 +41,38 @@ namespace DataBase.Migrations
                 table: "UrunlerOzellikleri",
                 newName: "OzellikEkFiyat_TL");
 
-            migrationBuilder.RenameColumn(
+            migrationBuilder.DropColumn(
                 name: "Resim",
-                table: "Urunler",
-                newName: "Etiketler");
+                table: "Urunler");
 
-            migrationBuilder.RenameColumn(
+            migrationBuilder.DropColumn(
                 name: "Etiket6",
-                table: "Urunler",
-                newName: "EkJs");
+                table: "Urunler");
 
-            migrationBuilder.RenameColumn(
+            migrationBuilder.DropColumn(
                 name: "Etiket5",
+                table: "Urunler");
+
+            migrationBuilder.AddColumn<string>(
+                name: "Etiketler",
                 table: "Urunler",
-                newName: "EkCss");
+                type: "longtext",
+                nullable: true)
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.AddColumn<string>(
+                name: "EkJs",
+                table: "Urunler",
+                type: "longtext",
+                nullable: true)
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.AddColumn<string>(
+                name: "EkCss",
+                table: "Urunler",
+                type: "longtext",
+                nullable: true)
+                .Annotation("MySql:CharSet", "utf8mb4");
 
             migrationBuilder.AddColumn<int>(
                 name: "ResimID",
@@ -118,20 +136,38 @@ namespace DataBase.Migrations
                 table: "UrunlerOzellikleri",
                 newName: "OzellikEkFiyati");
 
-            migrationBuilder.RenameColumn(
+            migrationBuilder.DropColumn(
                 name: "Etiketler",
-                table: "Urunler",
-                newName: "Resim");
+                table: "Urunler");
 
-            migrationBuilder.RenameColumn(
+            migrationBuilder.DropColumn(
                 name: "EkJs",
-                table: "Urunler",
-                newName: "Etiket6");
+                table: "Urunler");
 
-            migrationBuilder.RenameColumn(
+            migrationBuilder.DropColumn(
                 name: "EkCss",
+                table: "Urunler");
+
+            migrationBuilder.AddColumn<string>(
+                name: "Resim",
                 table: "Urunler",
-                newName: "Etiket5");
+                type: "longtext",
+                nullable: true)
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.AddColumn<string>(
+                name: "Etiket6",
+                table: "Urunler",
+                type: "longtext",
+                nullable: true)
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.AddColumn<string>(
+                name: "Etiket5",
+                table: "Urunler",
+                type: "longtext",
+                nullable: true)
+                .Annotation("MySql:CharSet", "utf8mb4");
 
             migrationBuilder.AddColumn<string>(
                 name: "ResimYolu",
