@@ -6,8 +6,8 @@ namespace DataBase
     {
         [Key] // Primary Key
         public int Id { get; set; }
-        public int KullanıciAdi { get; set; }
-        public int KullanıciSifresi { get; set; }
-        public int KullanıciBasligi { get; set; }
+        public string KullanıciAdi { get; set; }
+        public string KullanıciSifresi { get; set; }
+        public string KullanıciBasligi { get; set; }
     }
 }

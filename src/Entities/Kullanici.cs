@@ -107,5 +107,5 @@ public class Kullanici
 
     public bool? SilDurum { get; set; }
 
-    public bool? SistemSilmeTarihi { get; set; }
+    public DateTime? SistemSilmeTarihi { get; set; }
 }

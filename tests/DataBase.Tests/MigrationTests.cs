@@ -32,6 +32,31 @@ public class MigrationTests
         Assert.Equal(new[] { "__EFMigrationsHistory" }, TestDatabase.Tables(db));
     }
 
+    // Rows stored under older migrations keep no value in a column that no longer means the same, up and down.
+    [Fact]
+    public void OlderDatabaseMigratesWithItsRowsAndBack()
+    {
+        using var db = TestDatabase.Empty("test_upgrade");
+        var migrator = db.GetService<IMigrator>();
+
+        migrator.Migrate("20240825183347_Initial-V28");
+        db.Database.ExecuteSqlRaw("SET SESSION sql_mode = ''; INSERT INTO Urunler (Resim, Etiket5, Etiket6) VALUES ('kahve.jpg', 'kahve', 'fincan')");
+        migrator.Migrate("20261210180714_Initial-V53");
+        db.Database.ExecuteSqlRaw("SET SESSION sql_mode = ''; INSERT INTO Kullanici (SistemSilmeTarihi) VALUES (1); " +
+            "INSERT INTO _SistemSmsBilgisi (KullanıciAdi, KullanıciSifresi, KullanıciBasligi) VALUES (850305123, 4321, 1)");
+        db.Database.Migrate();
+
+        Assert.Equal(new string?[] { null, null, null }, db.Urunler.Select(u => new[] { u.Etiketler, u.EkJs, u.EkCss }).Single());
+        Assert.Null(db.Kullanici.Select(k => k.SistemSilmeTarihi).Single());
+        Assert.Equal("850305123 4321 1", db._SistemSmsBilgisi.Select(s => s.KullanıciAdi + " " + s.KullanıciSifresi + " " + s.KullanıciBasligi).Single());
+
+        db.Database.ExecuteSqlRaw("UPDATE Urunler SET Etiketler = 'kahve', EkJs = 'ac()', EkCss = '.ac'");
+        migrator.Migrate("20240825183347_Initial-V28");
+
+        Assert.Equal(new string?[] { null, null, null }, db.Database.SqlQueryRaw<string?>(
+            "SELECT Resim AS Value FROM Urunler UNION ALL SELECT Etiket5 FROM Urunler UNION ALL SELECT Etiket6 FROM Urunler").ToList());
+    }
+
     [Fact]
     public void ModelSnapshotHoldsTheContextsModel()
     {

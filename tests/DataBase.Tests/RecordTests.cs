@@ -45,7 +45,7 @@ public class RecordTests : IClassFixture<MigratedDatabase>
 
     [Fact]
     public void UsersWithTheirAddressesInvoicesAndBankAccounts() => SavesAndReadsBack(
-        new Kullanici { Ad = "Ayşe", Soyad = "Yılmaz", Mail = "ayse@example.com", AdisyonAdminMi = true, DogumTarihi = new DateTime(1990, 5, 17) },
+        new Kullanici { Ad = "Ayşe", Soyad = "Yılmaz", Mail = "ayse@example.com", AdisyonAdminMi = true, DogumTarihi = new DateTime(1990, 5, 17), SilDurum = true, SistemSilmeTarihi = Today },
         new AdresBilgileri { KullaniciID = 1, SubeBilgisiID = 1, Ulke = "Türkiye", Sehir = "İzmir", Ilce = "Konak", AcikAdres = "Cumhuriyet Blv. 12", WebSitesiUrl = Site, AdminID = 1, SistemKayitTarihi = Today },
         new FaturaBilgileri { KullaniciID = 1, Ulke = "Türkiye", Sehir = "İzmir", PostaKodu = "35250", SirketUnvani = "Yılmaz Ltd.", WebSitesiUrl = Site, AdminID = 1, SistemKayitTarihi = Today },
         new BankaHesapBilgileri { KullaniciID = 1, BankaHesapAdi = "Ayşe Yılmaz", BankaAdi = "Ziraat", WebSitesiUrl = Site, AdminID = 1, SistemKayitTarihi = Today });
@@ -90,7 +90,7 @@ public class RecordTests : IClassFixture<MigratedDatabase>
         new RehberKisileri { WebSitesiUrl = Site, AdminID = 1, KayitTarihi = Today },
         new RehberKisileriAdresler { RehberKisileriID = 1 },
         new SmsGecmisi { GondericiBasligi = "MAGAZA", TelNo = "905551112233", SmsDetay = "Siparişiniz yola çıktı.", WebSitesiUrl = Site, AdminID = 1, SmsTarih = Today },
-        new _SistemSmsBilgisi { KullanıciAdi = 850305123, KullanıciSifresi = 4321, KullanıciBasligi = 1 },
+        new _SistemSmsBilgisi { KullanıciAdi = "magaza.api", KullanıciSifresi = "Gz7!x", KullanıciBasligi = "MAGAZA" },
         new _SistemSmsGecmisi { GondericiBasligi = "SISTEM", TelNo = "905551112233", SmsDetay = "Doğrulama kodunuz: 482913", SmsTarih = Today },
         new _SistemHataKayitlari { KayitTarihi = Today });
 

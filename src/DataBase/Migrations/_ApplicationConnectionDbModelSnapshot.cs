@@ -823,8 +823,8 @@ namespace DataBase.Migrations
                     b.Property<DateTime?>("SistemKayitTarihi")
                         .HasColumnType("datetime(6)");
 
-                    b.Property<bool?>("SistemSilmeTarihi")
-                        .HasColumnType("tinyint(1)");
+                    b.Property<DateTime?>("SistemSilmeTarihi")
+                        .HasColumnType("datetime(6)");
 
                     b.Property<string>("Soyad")
                         .HasColumnType("longtext");
@@ -1553,14 +1553,17 @@ namespace DataBase.Migrations
 
                     MySqlPropertyBuilderExtensions.UseMySqlIdentityColumn(b.Property<int>("Id"));
 
-                    b.Property<int>("KullanıciAdi")
-                        .HasColumnType("int");
+                    b.Property<string>("KullanıciAdi")
+                        .IsRequired()
+                        .HasColumnType("longtext");
 
-                    b.Property<int>("KullanıciBasligi")
-                        .HasColumnType("int");
+                    b.Property<string>("KullanıciBasligi")
+                        .IsRequired()
+                        .HasColumnType("longtext");
 
-                    b.Property<int>("KullanıciSifresi")
-                        .HasColumnType("int");
+                    b.Property<string>("KullanıciSifresi")
+                        .IsRequired()
+                        .HasColumnType("longtext");
 
                     b.HasKey("Id");
 
