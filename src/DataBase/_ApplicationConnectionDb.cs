@@ -52,6 +52,7 @@ namespace DataBase
         public DbSet<Yazicilar> Yazicilar { get; set; } = null!;
         public DbSet<KisaYollar> KisaYollar { get; set; } = null!;
 
+        static readonly ILoggerFactory _loggerFactory = LoggerFactory.Create(b => b.AddFilter(level => level >= LogLevel.Warning));
 
 
 
@@ -65,7 +66,7 @@ namespace DataBase
                     "database=app_db;AllowZeroDateTime=True;ConvertZeroDateTime=True",
                     new MySqlServerVersion(new Version(8,0,0))
                 )
-                .UseLoggerFactory(LoggerFactory.Create(b => b.AddFilter(level => level >= LogLevel.Warning)))
+                .UseLoggerFactory(_loggerFactory)
                 .EnableSensitiveDataLogging()
                 .EnableDetailedErrors();
 
